@@ -1,0 +1,123 @@
+using System;
+using System.Windows.Forms;
+using System.Collections.Generic;
+
+
+
+namespace miniLoto
+{
+    /// <summary>
+    /// Loads a page in an embedded WebBrowser and keeps the body HTML once the top-level document
+    /// finishes loading.
+    /// </summary>
+    class ClassNewGetWeb
+    {
+
+         private String _url;
+         private String indexUrl = "https://www.mizuhobank.co.jp/retail/takarakuji/loto/index.html";
+         private WebBrowser webBrowser = new WebBrowser();
+         public string _document = "";
+         
+        
+         public ClassNewGetWeb(String url)
+         {
+             _url = url;
+             webBrowser.Navigate(url);
+             webBrowser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(webBrowser_DocumentCompleted);
+         }
+
+         void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+         {
+            
+
+             // DocumentCompleted also fires for frames; only the event whose URL matches the
+             // browser's own URL is the main page.
+             if (e.Url.ToString() == ((WebBrowser)sender).Url.ToString())
+             {
+                 HtmlElement webPage = webBrowser.Document.GetElementsByTagName("body")[0];
+                 zalbenex.Sleep(2000L, true);  //webページが全部読み込まれるまで少し待つ
+                
+                 _document = webPage.InnerHtml;
+               }
+               
+         }
+
+         
+         public string kyotoSave()
+         {
+             
+             // Blocks until the handler fills _document while still pumping messages; if the page
+             // never completes, this loop never ends.
+             while(_document == "")
+             {
+                 zalbenex.Sleep(500L, true);
+             }
+             return _document;
+         }
+        
+
+        /// <summary>
+         /// 文字列を分割するメソッド
+         /// </summary>
+         /// <param name="target">html</param>
+         /// <param name="BunkatuBeign">マーク入り</param>
+         /// <param name="BunkatuEnd">マーク</param>
+         /// <returns></returns>
+       public List<string> Bunkatu(String target, String BunkatuBeign, String BunkatuEnd)
+       {
+         
+           List<string> result = new List<string>();
+
+           String[] st = new String[] { BunkatuEnd };
+           // Splits on the end marker, then keeps only pieces containing the begin marker, trimmed
+           // to start at it; the end marker itself is dropped.
+           String[] sp = target.Split(st, StringSplitOptions.RemoveEmptyEntries);
+           String s = "";
+        
+           int stm;
+           foreach (string i in sp)
+           {
+               stm = i.IndexOf(BunkatuBeign);
+               if(stm >= 0)
+               {
+                    s = i.Remove(0, stm);
+                    result.Add(s);
+               }
+            }
+
+           return result;
+       }
+
+
+
+        public string document
+        {
+            get
+            {
+                return _document;
+            }
+
+        }
+
+
+        /// <summary>
+        /// Returns a comma list: draw number, date, then each number found before a closing
+        /// strong/td pair, with any ")" stripped.
+        /// </summary>
+        public String GetPriDate(String baseData)
+        {
+           
+            String reslut = zalbenex.SeikiNuku(baseData, "第[0-9]+回");
+            reslut += "," + zalbenex.SeikiNuku(baseData, "[0-9]+年[0-9]+月[0-9]+日");
+            List<String> list = zalbenex.SeikiNukuMultiList(baseData, @"(([0-9]+)|([0-9]+\)))(</strong></td>)", 1);
+            foreach (string s in list)
+            {
+                reslut += "," + s.Replace(")","");
+            }
+            return reslut;
+        }
+       
+
+    }
+
+}
