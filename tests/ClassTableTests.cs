@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using miniLoto;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace miniLoto.Tests
+{
+    public class ClassTableTests
+    {
+        // ClassTable は 1 プロセスで 1 度しか作れないので、全テストで共有する
+        static ClassTableTests()
+        {
+            new ClassTable();
+        }
+
+        internal static DataRow Kaibetu(string kai)
+        {
+            return ClassTable.dataSet1.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai);
+        }
+
+        [Fact]
+        public void AddData_MarksDrawnNumbersAndBonus()
+        {
+            ClassTable.AddData(new List<string>
+            {
+                "第8001回,2026年1月6日,03,07,15,22,30,11",
+                "第8002回,2026年1月13日,3,01,02,04,31,05",
+            });
+
+            DataRow first = Kaibetu("第8001回");
+            Assert.Equal("2026年1月6日", first["抽選日"]);
+            Assert.Equal("11", first["ボーナス"]);
+            string[] marks = Enumerable.Range(1, 31).Select(i => first[i.ToString()] as string ?? "").ToArray();
+            Assert.Equal("■", marks[2]);
+            Assert.Equal("■", marks[6]);
+            Assert.Equal("■", marks[14]);
+            Assert.Equal("■", marks[21]);
+            Assert.Equal("■", marks[29]);
+            Assert.Equal("◎", marks[10]);
+            Assert.Equal(6, marks.Count(m => m != ""));
+
+            DataRow second = Kaibetu("第8002回");
+            Assert.Equal("2", second["番号"]);
+            Assert.Equal(System.DBNull.Value, second["3"]);
+            Assert.Equal("■", second["31"]);
+            Assert.Equal("◎", second["5"]);
+        }
+    }
+}
