@@ -1,3 +1,5 @@
+using System;
+using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
@@ -32,6 +34,21 @@ namespace miniLoto
 
             Controls.Add(gcMultiRow1);
             Controls.Add(dataGridView1);
+        }
+
+        /// <summary>
+        /// 画面が出たら当せん番号のページを読み、抽選ごとに分けて表に追加する
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            ClassNewGetWeb web = new ClassNewGetWeb(ConfigurationManager.AppSettings["lotoUrl"]);
+            foreach (string s in web.Bunkatu(web.kyotoSave(), "<table", "</table>"))
+            {
+                Vari.listLotoDataComform.Add(web.GetPriDate(s));
+            }
+            ClassTable.AddData(Vari.listLotoDataComform);
+            dataGridView1.AutoResizeColumns();
         }
     }
 }

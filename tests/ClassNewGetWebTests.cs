@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Threading;
 using miniLoto;
 using Xunit;
 
@@ -29,6 +33,22 @@ namespace miniLoto.Tests
             var web = new ClassNewGetWeb("about:blank");
 
             Assert.Equal("第1310回,2026年12月1日,02,09,14,20,27,13", web.GetPriDate(web.Bunkatu(Page, "<table", "</table>")[0]));
+        }
+
+        [Fact]
+        public void KyotoSave_ReturnsBodyOfLoadedPage()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "miniLoto-kyoto.html");
+            File.WriteAllText(path, "<html><head><title>t</title></head><body class=\"p\">" + Page + "</body></html>", Encoding.UTF8);
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+
+            ClassNewGetWeb web = new ClassNewGetWeb(new Uri(path).AbsoluteUri);
+
+            // 読み込みが終わらないと kyotoSave は戻らないので、30 秒で待つのをやめさせる
+            using (new Timer(state => web._document = "(時間切れ)", null, 30000, Timeout.Infinite))
+            {
+                Assert.Equal(Page, web.kyotoSave());
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 // スタブ：GrapeCity.Win.MultiRow の GcMultiRow（テンプレートを表示するグリッド）の代わり。
 // DataGridView の上に作り、Template.Row のセルを位置の順に 1 列ずつ並べる。
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -76,13 +77,12 @@ namespace GrapeCity.Win.MultiRow
         }
 
         /// <summary>行ヘッダーに行番号を書く</summary>
-        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
-            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
-            {
-                Rows[i].HeaderCell.Value = rowHeaderFormat.Replace("%1%", (i + 1).ToString());
-            }
-            base.OnRowsAdded(e);
+            base.OnRowPostPaint(e);
+            DataGridViewCellStyle style = RowHeadersDefaultCellStyle;
+            Rectangle header = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, rowHeaderFormat.Replace("%1%", (e.RowIndex + 1).ToString()), style.Font ?? Font, header, style.ForeColor, TextFormatFlags.VerticalCenter);
         }
     }
 }
