@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
@@ -13,6 +15,8 @@ namespace miniLoto
     {
         private DataGridView dataGridView1 = new DataGridView();
         private GcMultiRow gcMultiRow1 = new GcMultiRow();
+        private TextBox textBox1 = new TextBox();
+        private Button button1 = new Button();
 
         public Form1()
         {
@@ -32,8 +36,62 @@ namespace miniLoto
             gcMultiRow1.Template = new Template11();
             gcMultiRow1.DataSource = ClassTable.dataSet1.Tables[0];
 
+            //照合する 5 つの数字
+            Panel panel1 = new Panel { Dock = DockStyle.Top, Height = 36 };
+            textBox1.SetBounds(8, 6, 240, 24);
+            button1.SetBounds(256, 5, 80, 26);
+            button1.Text = "照合";
+            button1.Click += button1_Click;
+            panel1.Controls.Add(textBox1);
+            panel1.Controls.Add(button1);
+
             Controls.Add(gcMultiRow1);
+            Controls.Add(panel1);
             Controls.Add(dataGridView1);
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            DataTable kekka = Syougou(textBox1.Text);
+            if (kekka == null)
+            {
+                MessageBox.Show("1～" + Vari.VarAmount + " の数字を 5 つ、空白かカンマで区切って入力してください。", Vari.softName);
+                return;
+            }
+            gcMultiRow1.DataSource = kekka;
+        }
+
+        /// <summary>
+        /// 入力した 5 つの数字を Vari.hikakuNunber に入れ、抽選ごとに合致数と判定を加えた表を返す。
+        /// 1～VarAmount の異なる 5 つの数字でなければ何も変えずに null を返す
+        /// </summary>
+        internal static DataTable Syougou(string nyuryoku)
+        {
+            string[] s = nyuryoku.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+            int n = 0;
+            if (s.Length != 5 || !s.All(x => int.TryParse(x, out n) && n >= 1 && n <= Vari.VarAmount))
+            {
+                return null;
+            }
+            int[] hikaku = s.Select(zalbenex.ToInt32).ToArray();
+            if (hikaku.Distinct().Count() != 5)
+            {
+                return null;
+            }
+            Vari.hikakuNunber.Clear();
+            Vari.hikakuNunber.Add(hikaku);
+
+            DataTable kekka = ClassTable.dataSet1.Tables[0].Copy();
+            kekka.Columns.Add("合致数");
+            kekka.Columns.Add("判定");
+            foreach (DataRow row in kekka.Rows)
+            {
+                int gatti = hikaku.Count(h => Enumerable.Range(1, 5).Any(i => zalbenex.ToInt32((string)row["数" + i]) == h));
+                bool bonus = hikaku.Contains(zalbenex.ToInt32((string)row["ボーナス"]));
+                row["合致数"] = gatti;
+                row["判定"] = gatti == 5 ? "1等" : gatti == 4 && bonus ? "2等" : gatti == 4 ? "3等" : gatti == 3 ? "4等" : "はずれ";
+            }
+            return kekka;
         }
 
         /// <summary>

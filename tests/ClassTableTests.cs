@@ -48,5 +48,39 @@ namespace miniLoto.Tests
             Assert.Equal("■", second["31"]);
             Assert.Equal("◎", second["5"]);
         }
+
+        [Fact]
+        public void Syougou_GivesMatchCountAndPrizeForEachDraw()
+        {
+            ClassTable.AddData(new List<string>
+            {
+                "第9001回,2026年2月3日,01,02,03,04,05,06",
+                "第9002回,2026年2月10日,01,02,03,04,10,05",
+                "第9003回,2026年2月17日,01,02,03,04,10,11",
+                "第9004回,2026年2月24日,01,02,03,10,11,12",
+                "第9005回,2026年3月3日,01,02,10,11,12,03",
+            });
+
+            DataTable kekka = Form1.Syougou("1 2,3, 04 5");
+
+            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Vari.hikakuNunber.Single());
+            string[] hantei = new[] { "第9001回", "第9002回", "第9003回", "第9004回", "第9005回" }
+                .Select(kai => kekka.Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai))
+                .Select(r => r["合致数"] + ":" + r["判定"]).ToArray();
+            Assert.Equal(new[] { "5:1等", "4:2等", "4:3等", "3:4等", "2:はずれ" }, hantei);
+            Assert.Equal(ClassTable.dataSet1.Tables[0].Rows.Count, kekka.Rows.Count);
+        }
+
+        [Fact]
+        public void Syougou_RejectsEntryThatIsNotFiveNumbersInRange()
+        {
+            Vari.hikakuNunber.Clear();
+
+            Assert.Null(Form1.Syougou(""));
+            Assert.Null(Form1.Syougou("1 2 3 4 32"));
+            Assert.Null(Form1.Syougou("1 2 3 4 a"));
+            Assert.Null(Form1.Syougou("1 2 3 4 04"));
+            Assert.Empty(Vari.hikakuNunber);
+        }
     }
 }
