@@ -1,8 +1,8 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Linq;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 
@@ -68,13 +68,9 @@ namespace miniLoto
         internal static DataTable Syougou(string nyuryoku)
         {
             string[] s = nyuryoku.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
-            int n = 0;
-            if (s.Length != 5 || !s.All(x => int.TryParse(x, out n) && n >= 1 && n <= Vari.VarAmount))
-            {
-                return null;
-            }
-            int[] hikaku = s.Select(zalbenex.ToInt32).ToArray();
-            if (hikaku.Distinct().Count() != 5)
+            int n;
+            int[] hikaku = s.Select(x => int.TryParse(x, out n) && n >= 1 && n <= Vari.VarAmount ? n : 0).ToArray();
+            if (hikaku.Length != 5 || hikaku.Contains(0) || hikaku.Distinct().Count() != 5)
             {
                 return null;
             }
