@@ -16,7 +16,7 @@ namespace miniLoto.Tests
             new ClassTable();
         }
 
-        internal static DataRow Kaibetu(string kai)
+        private static DataRow Kaibetu(string kai)
         {
             return ClassTable.dataSet1.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai);
         }
