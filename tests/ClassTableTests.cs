@@ -16,9 +16,9 @@ namespace miniLoto.Tests
             new ClassTable();
         }
 
-        private static DataRow Kaibetu(string kai)
+        private static DataRow Kaibetu(DataTable table, string kai)
         {
-            return ClassTable.dataSet1.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai);
+            return table.Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai);
         }
 
         [Fact]
@@ -30,7 +30,7 @@ namespace miniLoto.Tests
                 "第8002回,2026年1月13日,3,01,02,04,31,05",
             });
 
-            DataRow first = Kaibetu("第8001回");
+            DataRow first = Kaibetu(ClassTable.dataSet1.Tables[0], "第8001回");
             Assert.Equal("2026年1月6日", first["抽選日"]);
             Assert.Equal("11", first["ボーナス"]);
             string[] marks = Enumerable.Range(1, 31).Select(i => first[i.ToString()] as string ?? "").ToArray();
@@ -42,7 +42,7 @@ namespace miniLoto.Tests
             Assert.Equal("◎", marks[10]);
             Assert.Equal(6, marks.Count(m => m != ""));
 
-            DataRow second = Kaibetu("第8002回");
+            DataRow second = Kaibetu(ClassTable.dataSet1.Tables[0], "第8002回");
             Assert.Equal("2", second["番号"]);
             Assert.Equal(System.DBNull.Value, second["3"]);
             Assert.Equal("■", second["31"]);
@@ -65,7 +65,7 @@ namespace miniLoto.Tests
 
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Vari.hikakuNunber.Single());
             string[] hantei = new[] { "第9001回", "第9002回", "第9003回", "第9004回", "第9005回" }
-                .Select(kai => kekka.Rows.Cast<DataRow>().Single(r => (string)r["回別"] == kai))
+                .Select(kai => Kaibetu(kekka, kai))
                 .Select(r => r["合致数"] + ":" + r["判定"]).ToArray();
             Assert.Equal(new[] { "5:1等", "4:2等", "4:3等", "3:4等", "2:はずれ" }, hantei);
             Assert.Equal(ClassTable.dataSet1.Tables[0].Rows.Count, kekka.Rows.Count);
