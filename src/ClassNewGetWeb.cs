@@ -60,10 +60,10 @@ namespace miniLoto
          /// 文字列を分割するメソッド
          /// </summary>
          /// <param name="target">html</param>
-         /// <param name="BunkatuBeign">マーク入り</param>
+         /// <param name="BunkatuBegin">マーク入り</param>
          /// <param name="BunkatuEnd">マーク</param>
          /// <returns></returns>
-       public List<string> Bunkatu(String target, String BunkatuBeign, String BunkatuEnd)
+       public List<string> Bunkatu(String target, String BunkatuBegin, String BunkatuEnd)
        {
          
            List<string> result = new List<string>();
@@ -77,7 +77,7 @@ namespace miniLoto
            int stm;
            foreach (string i in sp)
            {
-               stm = i.IndexOf(BunkatuBeign);
+               stm = i.IndexOf(BunkatuBegin);
                if(stm >= 0)
                {
                     s = i.Remove(0, stm);
@@ -107,14 +107,14 @@ namespace miniLoto
         public String GetPriDate(String baseData)
         {
            
-            String reslut = zalbenex.SeikiNuku(baseData, "第[0-9]+回");
-            reslut += "," + zalbenex.SeikiNuku(baseData, "[0-9]+年[0-9]+月[0-9]+日");
+            String result = zalbenex.SeikiNuku(baseData, "第[0-9]+回");
+            result += "," + zalbenex.SeikiNuku(baseData, "[0-9]+年[0-9]+月[0-9]+日");
             List<String> list = zalbenex.SeikiNukuMultiList(baseData, @"(([0-9]+)|([0-9]+\)))(</strong></td>)", 1);
             foreach (string s in list)
             {
-                reslut += "," + s.Replace(")","");
+                result += "," + s.Replace(")","");
             }
-            return reslut;
+            return result;
         }
        
 
