@@ -68,11 +68,9 @@ namespace miniLoto
          
            List<string> result = new List<string>();
 
-           String[] st = new String[] { BunkatuEnd };
            // Splits on the end marker, then keeps only pieces containing the begin marker, trimmed
            // to start at it; the end marker itself is dropped.
-           String[] sp = target.Split(st, StringSplitOptions.RemoveEmptyEntries);
-           String s = "";
+           String[] sp = target.Split(new String[] { BunkatuEnd }, StringSplitOptions.RemoveEmptyEntries);
         
            int stm;
            foreach (string i in sp)
@@ -80,8 +78,7 @@ namespace miniLoto
                stm = i.IndexOf(BunkatuBegin);
                if(stm >= 0)
                {
-                    s = i.Remove(0, stm);
-                    result.Add(s);
+                    result.Add(i.Remove(0, stm));
                }
             }
 
