@@ -43,7 +43,7 @@ namespace miniLoto
          }
 
          
-         public string kyotoSave()
+         public string WaitDocument()
          {
              
              // Blocks until the handler fills _document while still pumping messages; if the page

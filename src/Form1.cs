@@ -97,7 +97,7 @@ namespace miniLoto
         {
             base.OnShown(e);
             ClassNewGetWeb web = new ClassNewGetWeb(ConfigurationManager.AppSettings["lotoUrl"]);
-            foreach (string s in web.Bunkatu(web.kyotoSave(), "<table", "</table>"))
+            foreach (string s in web.Bunkatu(web.WaitDocument(), "<table", "</table>"))
             {
                 Vari.listLotoDataComform.Add(web.GetPriDate(s));
             }

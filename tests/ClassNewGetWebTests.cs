@@ -36,18 +36,18 @@ namespace miniLoto.Tests
         }
 
         [Fact]
-        public void KyotoSave_ReturnsBodyOfLoadedPage()
+        public void WaitDocument_ReturnsBodyOfLoadedPage()
         {
-            string path = Path.Combine(Path.GetTempPath(), "miniLoto-kyoto.html");
+            string path = Path.Combine(Path.GetTempPath(), "miniLoto-page.html");
             File.WriteAllText(path, "<html><head><title>t</title></head><body class=\"p\">" + Page + "</body></html>", Encoding.UTF8);
             Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
 
             ClassNewGetWeb web = new ClassNewGetWeb(new Uri(path).AbsoluteUri);
 
-            // 読み込みが終わらないと kyotoSave は戻らないので、30 秒で待つのをやめさせる
+            // 読み込みが終わらないと WaitDocument は戻らないので、30 秒で待つのをやめさせる
             using (new Timer(state => web._document = "(時間切れ)", null, 30000, Timeout.Infinite))
             {
-                Assert.Equal(Page, web.kyotoSave());
+                Assert.Equal(Page, web.WaitDocument());
             }
         }
     }
