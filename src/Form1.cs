@@ -62,7 +62,7 @@ namespace miniLoto
         }
 
         /// <summary>
-        /// 入力した 5 つの数字を Vari.hikakuNunber に入れ、抽選ごとに合致数と判定を加えた表を返す。
+        /// 入力した 5 つの数字を Vari.hikakuNumber に入れ、抽選ごとに合致数と判定を加えた表を返す。
         /// 1～VarAmount の異なる 5 つの数字でなければ何も変えずに null を返す
         /// </summary>
         internal static DataTable Syougou(string nyuryoku)
@@ -74,8 +74,8 @@ namespace miniLoto
             {
                 return null;
             }
-            Vari.hikakuNunber.Clear();
-            Vari.hikakuNunber.Add(hikaku);
+            Vari.hikakuNumber.Clear();
+            Vari.hikakuNumber.Add(hikaku);
 
             DataTable kekka = ClassTable.dataSet1.Tables[0].Copy();
             kekka.Columns.Add("合致数");

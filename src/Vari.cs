@@ -34,7 +34,7 @@ namespace miniLoto
         /// </summary>
         public readonly static int[] Syudan = new int[2];
         public readonly static List<int> ScorePasent = new List<int>();
-        public readonly static List<int[]> hikakuNunber = new List<int[]>();
+        public readonly static List<int[]> hikakuNumber = new List<int[]>();
 
         public const string softName = "「ミニロト-最強のゲイル理論」 ";
         public const int VarHot = 6;

@@ -63,7 +63,7 @@ namespace miniLoto.Tests
 
             DataTable kekka = Form1.Syougou("1 2,3, 04 5");
 
-            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Vari.hikakuNunber.Single());
+            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Vari.hikakuNumber.Single());
             string[] hantei = new[] { "第9001回", "第9002回", "第9003回", "第9004回", "第9005回" }
                 .Select(kai => Kaibetu(kekka, kai))
                 .Select(r => r["合致数"] + ":" + r["判定"]).ToArray();
@@ -74,13 +74,13 @@ namespace miniLoto.Tests
         [Fact]
         public void Syougou_RejectsEntryThatIsNotFiveNumbersInRange()
         {
-            Vari.hikakuNunber.Clear();
+            Vari.hikakuNumber.Clear();
 
             Assert.Null(Form1.Syougou(""));
             Assert.Null(Form1.Syougou("1 2 3 4 32"));
             Assert.Null(Form1.Syougou("1 2 3 4 a"));
             Assert.Null(Form1.Syougou("1 2 3 4 04"));
-            Assert.Empty(Vari.hikakuNunber);
+            Assert.Empty(Vari.hikakuNumber);
         }
     }
 }
