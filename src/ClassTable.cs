@@ -28,7 +28,7 @@ namespace miniLoto
             dataTable1.Columns.Add("ボーナス",System.Type.GetType("System.String")) ;
 
             //数字項目用の列作成
-            for(int i = 1;i<32 ;i++)
+            for(int i = 1;i <= Vari.VarAmount ;i++)
             {
                // These column names "1" to "31" must match the names written in the switch below,
                // or rows get no marks.
